@@ -22,6 +22,7 @@ namespace QuasaFen.BimTreeCore.UI.Grouping
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((ViewModelBase)DataContext).ViewLoaded();
+            ((ViewModelBase)DataContext).Close += CloseView;
             // Unhooked after the first call, so ViewLoaded runs once even if Loaded fires again.
             Loaded -= MainView_Loaded;
         }

@@ -21,6 +21,7 @@ namespace QuasaFen.BimTreeCore.UI.ParametersSelection
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((ViewModelBase)DataContext).ViewLoaded();
+            ((ViewModelBase)DataContext).Close += CloseView;
             // Unhooked after the first call, so ViewLoaded runs once even if Loaded fires again.
             Loaded -= MainView_Loaded;
         }

@@ -1,0 +1,3 @@
+namespace QuasaFen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement;

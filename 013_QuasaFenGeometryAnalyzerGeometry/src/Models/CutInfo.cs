@@ -1,0 +1,3 @@
+namespace QuasaFen.GeometryAnalyzer.Models;
+
+public class CutInfo;

@@ -1,0 +1,7 @@
+namespace QuasaFen.Revit.UnitUtilities
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

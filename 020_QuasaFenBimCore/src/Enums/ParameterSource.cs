@@ -1,0 +1,7 @@
+namespace QuasaFen.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Text,
+    }
+}
