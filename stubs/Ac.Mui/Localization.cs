@@ -52,24 +52,21 @@ public static class Localization
     private static Dictionary<string, string> GetStrings(Assembly assembly, string language)
     {
         var path = Path.ChangeExtension(assembly.Location, language + ".txt");
-        lock (StringsByPath)
+        if (!StringsByPath.TryGetValue(path, out var strings))
         {
-            if (!StringsByPath.TryGetValue(path, out var strings))
+            strings = [];
+            foreach (var line in File.Exists(path) ? File.ReadAllLines(path) : [])
             {
-                strings = [];
-                foreach (var line in File.Exists(path) ? File.ReadAllLines(path) : [])
+                var separator = line.IndexOf('=');
+                if (separator > 0)
                 {
-                    var separator = line.IndexOf('=');
-                    if (separator > 0)
-                    {
-                        strings[line.Substring(0, separator)] = line.Substring(separator + 1);
-                    }
+                    strings[line.Substring(0, separator)] = line.Substring(separator + 1);
                 }
-
-                StringsByPath[path] = strings;
             }
 
-            return strings;
+            StringsByPath[path] = strings;
         }
+
+        return strings;
     }
 }
