@@ -20,7 +20,7 @@ namespace QuasaFen.Revit.InsertExtensions.Model
         {
         }
 
-        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(
+        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(
             Line intersectionLine, 
             List<Plane> elementPlanes, 
             List<XYZ> intersectionSearchDirections)
@@ -31,7 +31,7 @@ namespace QuasaFen.Revit.InsertExtensions.Model
             {
                 // ToList runs the base search once; an empty result is cached too, so it is not
                 // searched again.
-                _cachedAroundElements = base.GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+                _cachedAroundElements = base.GetIntersectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
             }
 
             return _cachedAroundElements;

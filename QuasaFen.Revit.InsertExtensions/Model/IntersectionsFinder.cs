@@ -29,7 +29,7 @@ namespace QuasaFen.Revit.InsertExtensions.Model
             Line intersectionLine,
             List<Plane> elementPlanes,
             List<XYZ> intersectionSearchDirections) =>
-            GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+            GetIntersectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
 
         protected virtual IEnumerable<Tuple<Element, Transform>> GetIntersectingElementsLight() =>
             _elementSearcher.Search(_elementHost, _rule);
@@ -38,7 +38,7 @@ namespace QuasaFen.Revit.InsertExtensions.Model
         /// Each element line, taken into host coordinates, that runs along a search direction and
         /// crosses a plane within its length at a point on the intersection line.
         /// </summary>
-        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(
+        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(
             Line intersectionLine,
             List<Plane> elementPlanes,
             List<XYZ> intersectionSearchDirections)
