@@ -87,9 +87,8 @@ namespace QuasaFen.Revit.Extentions.VB
         /// </summary>
         internal const string ConnectionType_H_RuleParameterName = "H";
         /// <summary>
-        /// These four keys are repeated as literal strings in SmartHangersRulesOrder. If a value
-        /// changes here, change it there too, or the default order will name a key that no longer
-        /// matches.
+        /// These four keys, with ConnectionType_RuleParameterName, are listed by name in
+        /// SmartHangersRulesOrder.
         /// </summary>
         internal const string ConnectionDirection_RuleParameterName = "ConnectionDirection";
         internal const string Connect2Category_RuleParameterName = "Connect2Category";
@@ -139,11 +138,11 @@ namespace QuasaFen.Revit.Extentions.VB
                 "SEExtension",
                 "SEExtensionOption",
                 "Offset",
-                "ConnectionType",
-                "ConnectionDirection",
-                "Connect2Category",
-                "IntersectionCategory",
-                "IntersectionFamilyType"
+                ConnectionType_RuleParameterName,
+                ConnectionDirection_RuleParameterName,
+                Connect2Category_RuleParameterName,
+                IntersectionCategory_RuleParameterName,
+                IntersectionFamilyType_RuleParameterName
             ];
     }
 }
