@@ -7,8 +7,7 @@ namespace QuasaFen.Geometry
     {
         public bool Equals(Line x, Line y)
         {
-            var result = LineUtils.AreLinesEqual(x, y);
-            return result;
+            return LineUtils.AreLinesEqual(x, y);
         }
 
         public int GetHashCode(Line obj)

@@ -7,7 +7,7 @@ namespace QuasaFen.BimTreeCore.UI.Grouping
     /// <summary>
     /// Interaction logic for SimpleSelectItemsView.xaml
     /// </summary>
-    public partial class SimpleSelectItemsView : System.Windows.Controls.UserControl
+    public partial class SimpleSelectItemsView : UserControl
     {
         public SimpleSelectItemsView()
         {

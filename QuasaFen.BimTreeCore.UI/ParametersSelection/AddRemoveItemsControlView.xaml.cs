@@ -5,7 +5,7 @@ namespace QuasaFen.BimTreeCore.UI.ParametersSelection
     /// <summary>
     /// Interaction logic for AddRemoveItemsControlView.xaml
     /// </summary>
-    public partial class AddRemoveItemsControlView : System.Windows.Controls.UserControl
+    public partial class AddRemoveItemsControlView : UserControl
     {
         public AddRemoveItemsControlView()
         {

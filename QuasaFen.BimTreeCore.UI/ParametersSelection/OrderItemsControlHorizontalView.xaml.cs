@@ -5,7 +5,7 @@ namespace QuasaFen.BimTreeCore.UI.ParametersSelection
     /// <summary>
     /// Interaction logic for OrderItemsControlHorizontalView.xaml
     /// </summary>
-    public partial class OrderItemsControlHorizontalView : System.Windows.Controls.UserControl
+    public partial class OrderItemsControlHorizontalView : UserControl
     {
         public OrderItemsControlHorizontalView()
         {

@@ -5,7 +5,7 @@ namespace QuasaFen.BimTreeCore.UI.ParametersSelection
     /// <summary>
     /// Interaction logic for OrderItemsControlView.xaml
     /// </summary>
-    public partial class OrderItemsControlView : System.Windows.Controls.UserControl
+    public partial class OrderItemsControlView : UserControl
     {
         public OrderItemsControlView()
         {

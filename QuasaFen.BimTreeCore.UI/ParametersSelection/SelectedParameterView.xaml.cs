@@ -8,7 +8,7 @@ namespace QuasaFen.BimTreeCore.UI.ParametersSelection
     /// <summary>
     /// Interaction logic for SelectedParameterView.xaml
     /// </summary>
-    public partial class SelectedParameterView : System.Windows.Controls.UserControl
+    public partial class SelectedParameterView : UserControl
     {
         public SelectedParameterView()
         {

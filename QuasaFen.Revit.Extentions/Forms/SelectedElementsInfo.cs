@@ -7,7 +7,7 @@ namespace QuasaFen.Revit.Extentions.Forms;
 /// </summary>
 public class SelectedElementsInfo
 {
-    Autodesk.Revit.DB.Element _host;
+    Element _host;
     ElementId _id;
     XYZ _insertionPoint;
     XYZ _facingOrientation;
@@ -36,7 +36,7 @@ public class SelectedElementsInfo
     }
 
 
-    public Autodesk.Revit.DB.Element Host
+    public Element Host
     {
         get { return _host; }
         set { _host = value; }
@@ -46,7 +46,7 @@ public class SelectedElementsInfo
     /// This overload leaves facing and hand orientation null and rotation 0, so code that places
     /// the element again must check them first.
     /// </summary>
-    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Autodesk.Revit.DB.Element host)
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
     {
         this._id = id;
         this._insertionPoint = insertionPoint;
@@ -56,7 +56,7 @@ public class SelectedElementsInfo
     /// <summary>
     /// Use this overload to keep facing, hand side and rotation for placing it again.
     /// </summary>
-    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Autodesk.Revit.DB.Element host, XYZ facing, double rotation, XYZ handOrientation)
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
     {
         this._id = id;
         this._insertionPoint = insertionPoint;
@@ -72,7 +72,7 @@ public class SelectedElementsInfo
         set { _insertionPoint = value; }
     }
 
-    public Autodesk.Revit.DB.ElementId Id
+    public ElementId Id
     {
         get { return _id; }
         set { _id = value; }

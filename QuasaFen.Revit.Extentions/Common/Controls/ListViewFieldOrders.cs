@@ -32,9 +32,8 @@ namespace QuasaFen.Revit.Extentions.Common.Controls
     {
         public static string TranslateGroupField(string value)
         {
-            var CurrentLanguage = Localization.Language;
             // Only the exact code "en" skips translation.
-            if (CurrentLanguage == "en")
+            if (Localization.Language == "en")
             {
                 return value;
             }
